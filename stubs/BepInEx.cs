@@ -18,12 +18,10 @@ namespace BepInEx
         {
             this.GUID = GUID;
             this.Name = Name;
-            this.Version = Version;
         }
 
         public string GUID { get; }
         public string Name { get; }
-        public string Version { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -31,10 +29,7 @@ namespace BepInEx
     {
         public BepInDependency(string DependencyGUID)
         {
-            this.DependencyGUID = DependencyGUID;
         }
-
-        public string DependencyGUID { get; }
     }
 
     public abstract class BaseUnityPlugin : MonoBehaviour
@@ -57,16 +52,16 @@ namespace BepInEx.Logging
 {
     public class ManualLogSource
     {
+        private readonly string sourceName;
+
         public ManualLogSource(string sourceName)
         {
-            SourceName = sourceName;
+            this.sourceName = sourceName;
         }
-
-        public string SourceName { get; }
 
         public void LogInfo(object data)
         {
-            Console.WriteLine($"[Info   :{SourceName}] {data}");
+            Console.WriteLine($"[Info   :{sourceName}] {data}");
         }
     }
 }

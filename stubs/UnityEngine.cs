@@ -16,13 +16,7 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; private set; }
-
-        internal void Attach(GameObject owner)
-        {
-            gameObject = owner;
-            name = owner.name;
-        }
+        public GameObject gameObject { get; internal set; }
     }
 
     public class MonoBehaviour : Component
@@ -46,7 +40,7 @@ namespace UnityEngine
         public Component AddComponent(Type componentType)
         {
             var component = (Component)Activator.CreateInstance(componentType);
-            component.Attach(this);
+            component.gameObject = this;
             for (var type = componentType; type != null; type = type.BaseType)
             {
                 var awake = type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
