@@ -16,7 +16,6 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; }
     }
 
     public class MonoBehaviour : Component
@@ -40,7 +39,6 @@ namespace UnityEngine
         public Component AddComponent(Type componentType)
         {
             var component = (Component)Activator.CreateInstance(componentType);
-            component.gameObject = this;
             for (var type = componentType; type != null; type = type.BaseType)
             {
                 var awake = type.GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
@@ -65,7 +63,7 @@ namespace UnityEngine
             {
                 return null;
             }
-            var bundle = new AssetBundle { name = Path.GetFileName(path) };
+            var bundle = new AssetBundle();
             foreach (var line in File.ReadAllLines(path))
             {
                 var assetName = line.Trim();
