@@ -705,7 +705,7 @@ namespace zenvolio
         }
     }
 
-    public class MR1OBAMA_MODEL : BodyReplacementBase
+    public class MROBAMA_MODEL : BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
@@ -1209,7 +1209,7 @@ namespace zenvolio
         }
     }
 
-    public class MRLEBRONSJAMES_MODEL : BodyReplacementBase
+    public class MRLEBRONJAMES_MODEL : BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {

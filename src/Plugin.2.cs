@@ -250,7 +250,7 @@ namespace zenvolio
             ModelReplacementAPI.RegisterSuitModelReplacement("kizaru_model", typeof(MRKIZARU_MODEL));
             // Here too the key text is what the API receives as the suit name. The class name's
             // spelling has no effect on which suit this model answers to.
-            ModelReplacementAPI.RegisterSuitModelReplacement("obama_model", typeof(MR1OBAMA_MODEL));
+            ModelReplacementAPI.RegisterSuitModelReplacement("obama_model", typeof(MROBAMA_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("pinkguy_model", typeof(MRPINKGUY_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("tr1lara_model", typeof(MRTR1LARA_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("wc3arthas_model", typeof(MRWC3ARTHAS_MODEL));
@@ -328,7 +328,7 @@ namespace zenvolio
             ModelReplacementAPI.RegisterSuitModelReplacement("plessie_model", typeof(MRPLESSIE_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("davyjones_model", typeof(MRDAVYJONES_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("tonythetiger_model", typeof(MRTONYTHETIGER_MODEL));
-            ModelReplacementAPI.RegisterSuitModelReplacement("moyai_model", typeof(MKMOYAI_MODEL));
+            ModelReplacementAPI.RegisterSuitModelReplacement("moyai_model", typeof(MRMOYAI_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("arkdodo_model", typeof(MRARKDODO_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("arkgriffin_model", typeof(MRARKGRIFFIN_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("arkrockdrake_model", typeof(MRARKROCKDRAKE_MODEL));
@@ -365,7 +365,7 @@ namespace zenvolio
         ModelReplacementAPI.RegisterSuitModelReplacement("gatomon_model", typeof(MRGATOMON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("agumon_model", typeof(MRAGUMON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("veemon_model", typeof(MRVEEMON_MODEL));
-            ModelReplacementAPI.RegisterSuitModelReplacement("aquilamon_model", typeof(MRAQUILAMON_MDOEL));
+            ModelReplacementAPI.RegisterSuitModelReplacement("aquilamon_model", typeof(MRAQUILAMON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("falcomon_model", typeof(MRFALCOMON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("lsm_model", typeof(MRLSM_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("flamedramon_model", typeof(MRFLAMEDRAMON_MODEL));
@@ -426,7 +426,7 @@ namespace zenvolio
             ModelReplacementAPI.RegisterSuitModelReplacement("molliemacaw_model", typeof(MRMOLLIEMACAW_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("menacingmacaw_model", typeof(MRMENACINGMACAW_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("deathangel_model", typeof(MRDEATHANGEL_MODEL));
-            ModelReplacementAPI.RegisterSuitModelReplacement("lebronjames_model", typeof(MRLEBRONSJAMES_MODEL));
+            ModelReplacementAPI.RegisterSuitModelReplacement("lebronjames_model", typeof(MRLEBRONJAMES_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("rambleyraccoon_model", typeof(MRRAMBLEYRACCOON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("houston_model", typeof(MRHOUSTON_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("barnos_model", typeof(MRBARNOS_MODEL));

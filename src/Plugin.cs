@@ -469,11 +469,7 @@ namespace zenvolio
         }
     }
 
-    /// <summary>
-    /// This class starts with MK rather than MR, which has no effect on loading: the override still
-    /// asks for "moyai_model", since only the literal reaches Assets.
-    /// </summary>
-    public class MKMOYAI_MODEL : BodyReplacementBase
+    public class MRMOYAI_MODEL : BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
@@ -828,11 +824,7 @@ namespace zenvolio
         }
     }
 
-    /// <summary>
-    /// The class name ends in _MDOEL rather than _MODEL; that name is what any code referring to
-    /// this type must use, while the lookup still asks for "aquilamon_model".
-    /// </summary>
-    public class MRAQUILAMON_MDOEL : BodyReplacementBase
+    public class MRAQUILAMON_MODEL : BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {

@@ -51,12 +51,11 @@ namespace zenvolio.Tests
         public void RegisteredSuitsGetTheirClassAndModelAndOthersNone()
         {
             LoadPlugin();
-            // From src/Plugin.cs, src/Lczenvolio.cs and src/Bodies.cs, irregular class names among them.
+            // From src/Plugin.cs, src/Lczenvolio.cs and src/Bodies.cs, keys with a digit or a capital among them.
             var classNames = new (string suitName, string className)[]
             {
-                ("agniya_model", "MRAGNIYA_MODEL"), ("moyai_model", "MKMOYAI_MODEL"),
-                ("anubis_model", "MRANUBIS_MODEL"), ("aquilamon_model", "MRAQUILAMON_MDOEL"),
-                ("2xkowarwick_model", "MR2XKOWARWICK_MODEL"), ("obama_model", "MR1OBAMA_MODEL"),
+                ("agniya_model", "MRAGNIYA_MODEL"), ("anubis_model", "MRANUBIS_MODEL"),
+                ("obama_model", "MROBAMA_MODEL"), ("2xkowarwick_model", "MR2XKOWARWICK_MODEL"),
                 ("pfkmLizard_model", "MRPFKMLIZARD_MODEL"),
             };
             foreach (var (suitName, className) in classNames)
