@@ -38,8 +38,7 @@ namespace zenvolio
         public static ConfigFile config;
 
         /// <summary>
-        /// The Harmony instance in Awake is built from the same text, written out again as a
-        /// literal rather than taken from this constant. Changing one does not change the other.
+        /// The Harmony instance in Awake is built from this constant too.
         /// </summary>
         public const string PLUGIN_GUID = "com.talnevel.zenvolio";
         public const string PLUGIN_NAME = "DORMEFEN Models";
@@ -619,10 +618,10 @@ namespace zenvolio
 
             // Harmony.PatchAll with no argument scans the calling assembly, here this plugin's
             // assembly, for classes marked with Harmony patch attributes and applies each one. The
-            // string is the Harmony ID under which those patches are recorded. Patching comes
+            // GUID is the Harmony ID under which those patches are recorded. Patching comes
             // after all registrations, so if a patch fails and throws, the registrations already
             // made stay in place while the log line below is skipped.
-            new Harmony("com.talnevel.zenvolio").PatchAll();
+            new Harmony(PLUGIN_GUID).PatchAll();
             // Logger is the plugin's own log source from BaseUnityPlugin. Since this is the last
             // statement, the message appears only if config binding, PopulateAssets, all 426
             // registrations and the patching all returned without an exception, which makes it a
