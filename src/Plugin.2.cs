@@ -69,7 +69,7 @@ namespace zenvolio
         }
 
         /// <summary>
-        /// Bound as one raw string, not a list. Nothing in the shown code splits, trims or checks
+        /// Bound as one raw string, not a list. Nothing in this plug-in splits, trims or checks
         /// it, so whatever consumes it must split on commas and cope with stray spaces itself. For
         /// example, the default "Default,Orange suit" split on ',' gives the two names "Default"
         /// and "Orange suit", while a user entry of "Default, Orange suit" would give " Orange
@@ -398,8 +398,8 @@ namespace zenvolio
             ModelReplacementAPI.RegisterSuitModelReplacement("pussinboots_model", typeof(MRPUSSINBOOTS_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("petshop_model", typeof(MRPETSHOP_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("stormeagle_model", typeof(MRSTORMEAGLE_MODEL));
-            // Key strings here are all lowercase and end in "_model", but that is a shared writing
-            // style, not something the shown code requires or checks.
+            // Key strings here are nearly all lowercase and end in "_model", but that is a shared
+            // writing style, not something this plug-in requires or checks.
             ModelReplacementAPI.RegisterSuitModelReplacement("armoredarmadillo_model", typeof(MRARMOREDARMADILLO_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("chillpenguin_model", typeof(MRCHILLPENGUIN_MODEL));
             ModelReplacementAPI.RegisterSuitModelReplacement("anhursmite2_model", typeof(MRANHURSMITE2_MODEL));
