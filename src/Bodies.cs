@@ -1,6 +1,6 @@
 /*
- * The body classes that Plugin registers beside those of Plugin.cs and Lczenvolio.cs, in the order
- * of their registration. Each returns the model named by the key it is registered under.
+ * The body classes that Plugin registers beside those of BodyReplacements.cs and Lczenvolio.cs,
+ * in the order of their registration. Each returns the model named by the key it is registered under.
  */
 using ModelReplacement;
 using UnityEngine;

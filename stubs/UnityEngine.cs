@@ -84,7 +84,7 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    // Only there so that the using in src/Plugin.cs finds its namespace.
+    // Only there so that the using in src/BodyReplacements.cs finds its namespace.
     public static class SceneManager
     {
     }

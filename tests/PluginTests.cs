@@ -51,7 +51,8 @@ namespace zenvolio.Tests
         public void RegisteredSuitsGetTheirClassAndModelAndOthersNone()
         {
             LoadPlugin();
-            // From src/Plugin.cs, src/Lczenvolio.cs and src/Bodies.cs, keys with a digit or a capital among them.
+            // From src/BodyReplacements.cs, src/Lczenvolio.cs and src/Bodies.cs, keys with a digit or
+            // a capital among them.
             var classNames = new (string suitName, string className)[]
             {
                 ("agniya_model", "MRAGNIYA_MODEL"), ("anubis_model", "MRANUBIS_MODEL"),
